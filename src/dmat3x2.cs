@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 
-namespace MatrixMath
+namespace BELSAVEX
 {
 
     /// <summary>
@@ -17,22 +17,22 @@ namespace MatrixMath
 
 
         [DataMember]
-        internal double Element00;
+        internal double m00;
 
         [DataMember]
-        internal double Element01;
+        internal double m01;
 
         [DataMember]
-        internal double Element10;
+        internal double m10;
 
         [DataMember]
-        internal double Element11;
+        internal double m11;
 
         [DataMember]
-        internal double Element20;
+        internal double m20;
 
         [DataMember]
-        internal double Element21;
+        internal double m21;
 
         #endregion
 
@@ -50,8 +50,8 @@ namespace MatrixMath
                 if ((uint)i1 >= 2) throw new IndexOutOfRangeException("i1");
                 // Reads through a pointer, so this relies on the six fields staying in declaration
                 // order, row by row. For example, [2,1] maps to offset 2*2+1 = 5, which is
-                // Element21. Reordering or inserting fields breaks every indexed access.
-                fixed (double* pthis = &Element00)
+                // m21. Reordering or inserting fields breaks every indexed access.
+                fixed (double* pthis = &m00)
                     return pthis[i0 * 2 + i1];
             }
             set
@@ -60,7 +60,7 @@ namespace MatrixMath
                 if ((uint)i1 >= 2) throw new IndexOutOfRangeException("i1");
                 // Writes through the pointer into this instance. On a struct held in a read-only
                 // field or returned by value, the write lands on a copy.
-                fixed (double* pthis = &Element00)
+                fixed (double* pthis = &m00)
                     pthis[i0 * 2 + i1] = value;
             }
         }
@@ -102,32 +102,32 @@ namespace MatrixMath
         /// </summary>
         public dmat3x2(double s)
         {
-            Element00 = s;
-            Element01 = 0;
-            Element10 = 0;
-            Element11 = s;
-            Element20 = 0;
-            Element21 = 0;
+            m00 = s;
+            m01 = 0;
+            m10 = 0;
+            m11 = s;
+            m20 = 0;
+            m21 = 0;
         }
 
         public dmat3x2(dmat3x2 m00)
         {
-            this.Element00 = m00.Element00;
-            this.Element01 = m00.Element01;
-            this.Element10 = m00.Element10;
-            this.Element11 = m00.Element11;
-            this.Element20 = m00.Element20;
-            this.Element21 = m00.Element21;
+            this.m00 = m00.m00;
+            this.m01 = m00.m01;
+            this.m10 = m00.m10;
+            this.m11 = m00.m11;
+            this.m20 = m00.m20;
+            this.m21 = m00.m21;
         }
 
         public dmat3x2(dmat2 m00, dvec2 m10)
         {
-            this.Element00 = m00.m00;
-            this.Element01 = m00.m01;
-            this.Element10 = m00.m10;
-            this.Element11 = m00.m11;
-            this.Element20 = m10.v0;
-            this.Element21 = m10.v1;
+            this.m00 = m00.m00;
+            this.m01 = m00.m01;
+            this.m10 = m00.m10;
+            this.m11 = m00.m11;
+            this.m20 = m10.v0;
+            this.m21 = m10.v1;
         }
 
         /// <summary>
@@ -136,22 +136,22 @@ namespace MatrixMath
         /// </summary>
         public dmat3x2(dvec2 m00, dmat2 m10)
         {
-            this.Element00 = m00.v0;
-            this.Element01 = m00.v1;
-            this.Element10 = m10.m00;
-            this.Element11 = m10.m01;
-            this.Element20 = m10.m10;
-            this.Element21 = m10.m11;
+            this.m00 = m00.v0;
+            this.m01 = m00.v1;
+            this.m10 = m10.m00;
+            this.m11 = m10.m01;
+            this.m20 = m10.m10;
+            this.m21 = m10.m11;
         }
 
         public dmat3x2(dvec2 m00, dvec2 m10, dvec2 m20)
         {
-            this.Element00 = m00.v0;
-            this.Element01 = m00.v1;
-            this.Element10 = m10.v0;
-            this.Element11 = m10.v1;
-            this.Element20 = m20.v0;
-            this.Element21 = m20.v1;
+            this.m00 = m00.v0;
+            this.m01 = m00.v1;
+            this.m10 = m10.v0;
+            this.m11 = m10.v1;
+            this.m20 = m20.v0;
+            this.m21 = m20.v1;
         }
 
         public dmat3x2(
@@ -160,12 +160,12 @@ namespace MatrixMath
             double m20, double m21
             )
         {
-            this.Element00 = m00;
-            this.Element01 = m01;
-            this.Element10 = m10;
-            this.Element11 = m11;
-            this.Element20 = m20;
-            this.Element21 = m21;
+            this.m00 = m00;
+            this.m01 = m01;
+            this.m10 = m10;
+            this.m11 = m11;
+            this.m20 = m20;
+            this.m21 = m21;
         }
 
         /// <summary>
@@ -173,12 +173,12 @@ namespace MatrixMath
         /// </summary>
         public dmat3x2(dmat2 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = 0;
-            Element21 = 0;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = 0;
+            m21 = 0;
         }
 
         /// <summary>
@@ -187,72 +187,72 @@ namespace MatrixMath
         /// </summary>
         public dmat3x2(dmat2x3 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = 0;
-            Element21 = 0;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = 0;
+            m21 = 0;
         }
 
         public dmat3x2(dmat2x4 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = 0;
-            Element21 = 0;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = 0;
+            m21 = 0;
         }
 
         public dmat3x2(dmat3 s)
         {
-            Element00 = s.Row0Col0;
-            Element01 = s.Row0Col1;
-            Element10 = s.Row1Col0;
-            Element11 = s.Row1Col1;
-            Element20 = s.Row2Col0;
-            Element21 = s.Row2Col1;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = s.m20;
+            m21 = s.m21;
         }
 
         public dmat3x2(dmat3x4 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = s.m20;
-            Element21 = s.m21;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = s.m20;
+            m21 = s.m21;
         }
 
         public dmat3x2(dmat4x2 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = s.m20;
-            Element21 = s.m21;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = s.m20;
+            m21 = s.m21;
         }
 
         public dmat3x2(dmat4x3 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = s.m20;
-            Element21 = s.m21;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = s.m20;
+            m21 = s.m21;
         }
 
         public dmat3x2(dmat4 s)
         {
-            Element00 = s.m00;
-            Element01 = s.m01;
-            Element10 = s.m10;
-            Element11 = s.m11;
-            Element20 = s.m20;
-            Element21 = s.m21;
+            m00 = s.m00;
+            m01 = s.m01;
+            m10 = s.m10;
+            m11 = s.m11;
+            m20 = s.m20;
+            m21 = s.m21;
         }
 
         #endregion
@@ -265,18 +265,18 @@ namespace MatrixMath
         public static dmat3x2 operator +(dmat3x2 v)
         {
             return new dmat3x2(
-                v.Element00, v.Element01,
-                v.Element10, v.Element11,
-                v.Element20, v.Element21
+                v.m00, v.m01,
+                v.m10, v.m11,
+                v.m20, v.m21
                 );
         }
 
         public static dmat3x2 operator -(dmat3x2 v)
         {
             return new dmat3x2(
-                -v.Element00, -v.Element01,
-                -v.Element10, -v.Element11,
-                -v.Element20, -v.Element21
+                -v.m00, -v.m01,
+                -v.m10, -v.m11,
+                -v.m20, -v.m21
                 );
         }
 
@@ -288,27 +288,27 @@ namespace MatrixMath
         public static dmat3x2 operator ++(dmat3x2 v)
         {
             return new dmat3x2(
-                ++v.Element00, ++v.Element01,
-                ++v.Element10, ++v.Element11,
-                ++v.Element20, ++v.Element21
+                ++v.m00, ++v.m01,
+                ++v.m10, ++v.m11,
+                ++v.m20, ++v.m21
                 );
         }
 
         public static dmat3x2 operator --(dmat3x2 v)
         {
             return new dmat3x2(
-                --v.Element00, --v.Element01,
-                --v.Element10, --v.Element11,
-                --v.Element20, --v.Element21
+                --v.m00, --v.m01,
+                --v.m10, --v.m11,
+                --v.m20, --v.m21
                 );
         }
 
         public static dmat3x2 operator +(double s, dmat3x2 v2)
         {
             return new dmat3x2(
-                s + v2.Element00, s + v2.Element01,
-                s + v2.Element10, s + v2.Element11,
-                s + v2.Element20, s + v2.Element21
+                s + v2.m00, s + v2.m01,
+                s + v2.m10, s + v2.m11,
+                s + v2.m20, s + v2.m21
                 );
         }
 
@@ -319,18 +319,18 @@ namespace MatrixMath
         public static dmat3x2 operator -(double s, dmat3x2 v2)
         {
             return new dmat3x2(
-                s - v2.Element00, s - v2.Element01,
-                s - v2.Element10, s - v2.Element11,
-                s - v2.Element20, s - v2.Element21
+                s - v2.m00, s - v2.m01,
+                s - v2.m10, s - v2.m11,
+                s - v2.m20, s - v2.m21
                 );
         }
 
         public static dmat3x2 operator *(double s, dmat3x2 v2)
         {
             return new dmat3x2(
-                s * v2.Element00, s * v2.Element01,
-                s * v2.Element10, s * v2.Element11,
-                s * v2.Element20, s * v2.Element21
+                s * v2.m00, s * v2.m01,
+                s * v2.m10, s * v2.m11,
+                s * v2.m20, s * v2.m21
                 );
         }
 
@@ -341,9 +341,9 @@ namespace MatrixMath
         public static dmat3x2 operator /(double s, dmat3x2 v2)
         {
             return new dmat3x2(
-                s / v2.Element00, s / v2.Element01,
-                s / v2.Element10, s / v2.Element11,
-                s / v2.Element20, s / v2.Element21
+                s / v2.m00, s / v2.m01,
+                s / v2.m10, s / v2.m11,
+                s / v2.m20, s / v2.m21
                 );
         }
 
@@ -353,72 +353,72 @@ namespace MatrixMath
         public static dmat3x2 operator %(double s, dmat3x2 v2)
         {
             return new dmat3x2(
-                s % v2.Element00, s % v2.Element01,
-                s % v2.Element10, s % v2.Element11,
-                s % v2.Element20, s % v2.Element21
+                s % v2.m00, s % v2.m01,
+                s % v2.m10, s % v2.m11,
+                s % v2.m20, s % v2.m21
                 );
         }
 
         public static dmat3x2 operator +(dmat3x2 v1, double s)
         {
             return new dmat3x2(
-                v1.Element00 + s, v1.Element01 + s,
-                v1.Element10 + s, v1.Element11 + s,
-                v1.Element20 + s, v1.Element21 + s
+                v1.m00 + s, v1.m01 + s,
+                v1.m10 + s, v1.m11 + s,
+                v1.m20 + s, v1.m21 + s
                 );
         }
 
         public static dmat3x2 operator -(dmat3x2 v1, double s)
         {
             return new dmat3x2(
-                v1.Element00 - s, v1.Element01 - s,
-                v1.Element10 - s, v1.Element11 - s,
-                v1.Element20 - s, v1.Element21 - s
+                v1.m00 - s, v1.m01 - s,
+                v1.m10 - s, v1.m11 - s,
+                v1.m20 - s, v1.m21 - s
                 );
         }
 
         public static dmat3x2 operator *(dmat3x2 v1, double s)
         {
             return new dmat3x2(
-                v1.Element00 * s, v1.Element01 * s,
-                v1.Element10 * s, v1.Element11 * s,
-                v1.Element20 * s, v1.Element21 * s
+                v1.m00 * s, v1.m01 * s,
+                v1.m10 * s, v1.m11 * s,
+                v1.m20 * s, v1.m21 * s
                 );
         }
 
         public static dmat3x2 operator /(dmat3x2 v1, double s)
         {
             return new dmat3x2(
-                v1.Element00 / s, v1.Element01 / s,
-                v1.Element10 / s, v1.Element11 / s,
-                v1.Element20 / s, v1.Element21 / s
+                v1.m00 / s, v1.m01 / s,
+                v1.m10 / s, v1.m11 / s,
+                v1.m20 / s, v1.m21 / s
                 );
         }
 
         public static dmat3x2 operator %(dmat3x2 v1, double s)
         {
             return new dmat3x2(
-                v1.Element00 % s, v1.Element01 % s,
-                v1.Element10 % s, v1.Element11 % s,
-                v1.Element20 % s, v1.Element21 % s
+                v1.m00 % s, v1.m01 % s,
+                v1.m10 % s, v1.m11 % s,
+                v1.m20 % s, v1.m21 % s
                 );
         }
 
         public static dmat3x2 operator +(dmat3x2 v1, dmat3x2 v2)
         {
             return new dmat3x2(
-                v1.Element00 + v2.Element00, v1.Element01 + v2.Element01,
-                v1.Element10 + v2.Element10, v1.Element11 + v2.Element11,
-                v1.Element20 + v2.Element20, v1.Element21 + v2.Element21
+                v1.m00 + v2.m00, v1.m01 + v2.m01,
+                v1.m10 + v2.m10, v1.m11 + v2.m11,
+                v1.m20 + v2.m20, v1.m21 + v2.m21
                 );
         }
 
         public static dmat3x2 operator -(dmat3x2 v1, dmat3x2 v2)
         {
             return new dmat3x2(
-                v1.Element00 - v2.Element00, v1.Element01 - v2.Element01,
-                v1.Element10 - v2.Element10, v1.Element11 - v2.Element11,
-                v1.Element20 - v2.Element20, v1.Element21 - v2.Element21
+                v1.m00 - v2.m00, v1.m01 - v2.m01,
+                v1.m10 - v2.m10, v1.m11 - v2.m11,
+                v1.m20 - v2.m20, v1.m21 - v2.m21
                 );
         }
 
@@ -429,18 +429,18 @@ namespace MatrixMath
         public static dmat3x2 operator /(dmat3x2 v1, dmat3x2 v2)
         {
             return new dmat3x2(
-                v1.Element00 / v2.Element00, v1.Element01 / v2.Element01,
-                v1.Element10 / v2.Element10, v1.Element11 / v2.Element11,
-                v1.Element20 / v2.Element20, v1.Element21 / v2.Element21
+                v1.m00 / v2.m00, v1.m01 / v2.m01,
+                v1.m10 / v2.m10, v1.m11 / v2.m11,
+                v1.m20 / v2.m20, v1.m21 / v2.m21
                 );
         }
 
         public static dmat3x2 operator %(dmat3x2 v1, dmat3x2 v2)
         {
             return new dmat3x2(
-                v1.Element00 % v2.Element00, v1.Element01 % v2.Element01,
-                v1.Element10 % v2.Element10, v1.Element11 % v2.Element11,
-                v1.Element20 % v2.Element20, v1.Element21 % v2.Element21
+                v1.m00 % v2.m00, v1.m01 % v2.m01,
+                v1.m10 % v2.m10, v1.m11 % v2.m11,
+                v1.m20 % v2.m20, v1.m21 % v2.m21
                 );
         }
 
@@ -451,45 +451,45 @@ namespace MatrixMath
         public static bmat3x2 operator ==(dmat3x2 v1, dmat3x2 v2)
         {
             return new bmat3x2(
-                v1.Element00 == v2.Element00, v1.Element01 == v2.Element01,
-                v1.Element10 == v2.Element10, v1.Element11 == v2.Element11,
-                v1.Element20 == v2.Element20, v1.Element21 == v2.Element21
+                v1.m00 == v2.m00, v1.m01 == v2.m01,
+                v1.m10 == v2.m10, v1.m11 == v2.m11,
+                v1.m20 == v2.m20, v1.m21 == v2.m21
                 );
         }
 
         public static bmat3x2 operator >(dmat3x2 v1, dmat3x2 v2)
         {
             return new bmat3x2(
-                v1.Element00 > v2.Element00, v1.Element01 > v2.Element01,
-                v1.Element10 > v2.Element10, v1.Element11 > v2.Element11,
-                v1.Element20 > v2.Element20, v1.Element21 > v2.Element21
+                v1.m00 > v2.m00, v1.m01 > v2.m01,
+                v1.m10 > v2.m10, v1.m11 > v2.m11,
+                v1.m20 > v2.m20, v1.m21 > v2.m21
                 );
         }
 
         public static bmat3x2 operator >=(dmat3x2 v1, dmat3x2 v2)
         {
             return new bmat3x2(
-                v1.Element00 >= v2.Element00, v1.Element01 >= v2.Element01,
-                v1.Element10 >= v2.Element10, v1.Element11 >= v2.Element11,
-                v1.Element20 >= v2.Element20, v1.Element21 >= v2.Element21
+                v1.m00 >= v2.m00, v1.m01 >= v2.m01,
+                v1.m10 >= v2.m10, v1.m11 >= v2.m11,
+                v1.m20 >= v2.m20, v1.m21 >= v2.m21
                 );
         }
 
         public static bmat3x2 operator <(dmat3x2 v1, dmat3x2 v2)
         {
             return new bmat3x2(
-                v1.Element00 < v2.Element00, v1.Element01 < v2.Element01,
-                v1.Element10 < v2.Element10, v1.Element11 < v2.Element11,
-                v1.Element20 < v2.Element20, v1.Element21 < v2.Element21
+                v1.m00 < v2.m00, v1.m01 < v2.m01,
+                v1.m10 < v2.m10, v1.m11 < v2.m11,
+                v1.m20 < v2.m20, v1.m21 < v2.m21
                 );
         }
 
         public static bmat3x2 operator <=(dmat3x2 v1, dmat3x2 v2)
         {
             return new bmat3x2(
-                v1.Element00 <= v2.Element00, v1.Element01 <= v2.Element01,
-                v1.Element10 <= v2.Element10, v1.Element11 <= v2.Element11,
-                v1.Element20 <= v2.Element20, v1.Element21 <= v2.Element21
+                v1.m00 <= v2.m00, v1.m01 <= v2.m01,
+                v1.m10 <= v2.m10, v1.m11 <= v2.m11,
+                v1.m20 <= v2.m20, v1.m21 <= v2.m21
                 );
         }
 
@@ -499,9 +499,9 @@ namespace MatrixMath
         public static bmat3x2 operator !=(dmat3x2 v1, dmat3x2 v2)
         {
             return new bmat3x2(
-                v1.Element00 != v2.Element00, v1.Element01 != v2.Element01,
-                v1.Element10 != v2.Element10, v1.Element11 != v2.Element11,
-                v1.Element20 != v2.Element20, v1.Element21 != v2.Element21
+                v1.m00 != v2.m00, v1.m01 != v2.m01,
+                v1.m10 != v2.m10, v1.m11 != v2.m11,
+                v1.m20 != v2.m20, v1.m21 != v2.m21
                 );
         }
 
@@ -562,12 +562,12 @@ namespace MatrixMath
         /// </summary>
         public override int GetHashCode()
         {
-            return Element00.GetHashCode() ^
-                Element01.GetHashCode() ^
-                Element10.GetHashCode() ^
-                Element11.GetHashCode() ^
-                Element20.GetHashCode() ^
-                Element21.GetHashCode();
+            return m00.GetHashCode() ^
+                m01.GetHashCode() ^
+                m10.GetHashCode() ^
+                m11.GetHashCode() ^
+                m20.GetHashCode() ^
+                m21.GetHashCode();
         }
 
         /// <summary>
@@ -578,12 +578,12 @@ namespace MatrixMath
         {
             return
                 "dmat3x2(" +
-                Element00 + "," +
-                Element01 + "," +
-                Element10 + "," +
-                Element11 + "," +
-                Element20 + "," +
-                Element21 +")";
+                m00 + "," +
+                m01 + "," +
+                m10 + "," +
+                m11 + "," +
+                m20 + "," +
+                m21 +")";
         }
 
         #endregion
