@@ -443,6 +443,13 @@ t0.m20 * t1.v0 + t0.m21 * t1.v1,
 t0.m30 * t1.v0 + t0.m31 * t1.v1
 ); }
 /// <summary>
+/// Row vector times matrix: component c is the sum over k of t0[k] * t1[k, c].
+/// </summary>
+public static dvec2 InnerProduct1 ( ref dvec4 t0, ref dmat4x2 t1 ) {  return new dvec2(
+t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20 + t0.v3 * t1.m30,
+t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21 + t0.v3 * t1.m31
+); }
+/// <summary>
 /// Component-wise multiplication of matrices by matrix product. This appears to be the matrix product in all matrix operations.
 /// </summary>
 /// <param name="t0"> Source matrix</param>

@@ -103,6 +103,10 @@ namespace BELSAVEX
 	    {
 	        return new vec3(t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2 + t0.m03 * t1.v3, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 + t0.m13 * t1.v3, t0.m20 * t1.v0 + t0.m21 * t1.v1 + t0.m22 * t1.v2 + t0.m23 * t1.v3);
 	    }
+	    public static vec4 InnerProduct1(ref vec3 t0, ref mat3x4 t1)
+	    {
+	        return new vec4(t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21, t0.v0 * t1.m02 + t0.v1 * t1.m12 + t0.v2 * t1.m22, t0.v0 * t1.m03 + t0.v1 * t1.m13 + t0.v2 * t1.m23);
+	    }
 	    /// <summary>
 	    /// The 3x4 by 4x2 product gives 3x2. The shared dimension of 4 is why each sum has four
 	    /// terms.
@@ -210,6 +214,10 @@ namespace BELSAVEX
 	    {
 	        return new vec4(t0.m00 * t1.v0 + t0.m01 * t1.v1, t0.m10 * t1.v0 + t0.m11 * t1.v1, t0.m20 * t1.v0 + t0.m21 * t1.v1, t0.m30 * t1.v0 + t0.m31 * t1.v1);
 	    }
+	    public static vec2 InnerProduct1(ref vec4 t0, ref mat4x2 t1)
+	    {
+	        return new vec2(t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20 + t0.v3 * t1.m30, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21 + t0.v3 * t1.m31);
+	    }
 	    /// <summary>
 	    /// The 4x2 by 2x2 product keeps the 4x2 shape. Each cell is a two-term sum.
 	    /// </summary>
@@ -312,6 +320,10 @@ namespace BELSAVEX
 	    public static vec4 InnerProduct1(ref mat4x3 t0, ref vec3 t1)
 	    {
 	        return new vec4(t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2, t0.m20 * t1.v0 + t0.m21 * t1.v1 + t0.m22 * t1.v2, t0.m30 * t1.v0 + t0.m31 * t1.v1 + t0.m32 * t1.v2);
+	    }
+	    public static vec3 InnerProduct1(ref vec4 t0, ref mat4x3 t1)
+	    {
+	        return new vec3(t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20 + t0.v3 * t1.m30, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21 + t0.v3 * t1.m31, t0.v0 * t1.m02 + t0.v1 * t1.m12 + t0.v2 * t1.m22 + t0.v3 * t1.m32);
 	    }
 	    /// <summary>
 	    /// The 4x3 by 3x2 product gives 4x2.

@@ -161,6 +161,17 @@ namespace BELSAVEX
                 );
         }
 
+        public static vec4 InnerProduct1(ref vec4 t0, ref mat4 t1)
+        {
+            return new vec4
+                (
+                    t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20 + t0.v3 * t1.m30,
+                    t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21 + t0.v3 * t1.m31,
+                    t0.v0 * t1.m02 + t0.v1 * t1.m12 + t0.v2 * t1.m22 + t0.v3 * t1.m32,
+                    t0.v0 * t1.m03 + t0.v1 * t1.m13 + t0.v2 * t1.m23 + t0.v3 * t1.m33
+                );
+        }
+
         public static mat4x2 InnerProduct1(mat4 t0, mat4x2 t1)
         {
             // A 4x4 times a 4x2 gives a 4x2. Entry [r, c] is the sum over k of t0[r, k] * t1[k,

@@ -30,6 +30,17 @@ namespace BELSAVEX
         }
 
         /// <summary>
+        /// Matrix Product operation for a vec2 and a mat2
+        /// </summary>
+        /// <param name="t0">A vec2 reference value, a row vector</param>
+        /// <param name="t1">A mat2 reference value</param>
+        /// <returns>A vec2 value containing the result of the product</returns>
+        public static vec2 InnerProduct1(ref  vec2 t0, ref mat2 t1)
+        {
+            return new vec2( t0.v0 * t1.m00 + t0.v1 * t1.m10, t0.v0 * t1.m01 + t0.v1 * t1.m11);
+        }
+
+        /// <summary>
         /// Matrix Product operation for two mat2's
         /// </summary>
         /// <param name="t0">A mat2 value</param>
@@ -268,6 +279,17 @@ namespace BELSAVEX
         }
 
         /// <summary>
+        /// Matrix Product operation for a vec2 and a mat2x3
+        /// </summary>
+        /// <param name="t0">A vec2 reference value, a row vector</param>
+        /// <param name="t1">A mat2x3 reference value</param>
+        /// <returns>A vec3 value containing the result of the product</returns>
+        public static vec3 InnerProduct1(ref  vec2 t0, ref mat2x3 t1)
+        {
+            return new vec3( t0.v0 * t1.m00 + t0.v1 * t1.m10, t0.v0 * t1.m01 + t0.v1 * t1.m11, t0.v0 * t1.m02 + t0.v1 * t1.m12);
+        }
+
+        /// <summary>
         /// Matrix Product operation for a mat2x3 and a mat3x2
         /// </summary>
         /// <param name="t0">A mat2x3 value</param>
@@ -479,6 +501,17 @@ namespace BELSAVEX
         public static vec2 InnerProduct1(ref  mat2x4 t0, ref vec4 t1)
         {
             return new vec2( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2 + t0.m03 * t1.v3, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 + t0.m13 * t1.v3);
+        }
+
+        /// <summary>
+        /// Matrix Product operation for a vec2 and a mat2x4
+        /// </summary>
+        /// <param name="t0">A vec2 reference value, a row vector</param>
+        /// <param name="t1">A mat2x4 reference value</param>
+        /// <returns>A vec4 value containing the result of the product</returns>
+        public static vec4 InnerProduct1(ref  vec2 t0, ref mat2x4 t1)
+        {
+            return new vec4( t0.v0 * t1.m00 + t0.v1 * t1.m10, t0.v0 * t1.m01 + t0.v1 * t1.m11, t0.v0 * t1.m02 + t0.v1 * t1.m12, t0.v0 * t1.m03 + t0.v1 * t1.m13);
         }
 
         /// <summary>
@@ -697,6 +730,17 @@ namespace BELSAVEX
         }
 
         /// <summary>
+        /// Matrix Product operation for a vec3 and a mat3x2
+        /// </summary>
+        /// <param name="t0">A vec3 reference value, a row vector</param>
+        /// <param name="t1">A mat3x2 reference value</param>
+        /// <returns>A vec2 value containing the result of the product</returns>
+        public static vec2 InnerProduct1(ref  vec3 t0, ref mat3x2 t1)
+        {
+            return new vec2( t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21);
+        }
+
+        /// <summary>
         /// Matrix Product operation for a mat3x2 and a mat2
         /// </summary>
         /// <param name="t0">A mat3x2 value</param>
@@ -910,6 +954,17 @@ namespace BELSAVEX
         public static vec3 InnerProduct1(ref  mat3 t0, ref vec3 t1)
         {
             return new vec3( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2, t0.m20 * t1.v0 + t0.m21 * t1.v1 + t0.m22 * t1.v2);
+        }
+
+        /// <summary>
+        /// Matrix Product operation for a vec3 and a mat3
+        /// </summary>
+        /// <param name="t0">A vec3 reference value, a row vector</param>
+        /// <param name="t1">A mat3 reference value</param>
+        /// <returns>A vec3 value containing the result of the product</returns>
+        public static vec3 InnerProduct1(ref  vec3 t0, ref mat3 t1)
+        {
+            return new vec3( t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21, t0.v0 * t1.m02 + t0.v1 * t1.m12 + t0.v2 * t1.m22);
         }
 
         /// <summary>

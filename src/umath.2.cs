@@ -115,6 +115,11 @@ namespace BELSAVEX
       return new uvec3(t0.m00*t1.v0+t0.m01*t1.v1+t0.m02*t1.v2+t0.m03*t1.v3,t0.m10*t1.v0+t0.m11*t1.v1+t0.m12*t1.v2+t0.m13*t1.v3,t0.m20*t1.v0+t0.m21*t1.v1+t0.m22*t1.v2+t0.m23*t1.v3);
     }
 
+    public static uvec4 InnerProduct1(ref uvec3 t0,ref umat3x4 t1)
+    {
+      return new uvec4(t0.v0*t1.m00+t0.v1*t1.m10+t0.v2*t1.m20,t0.v0*t1.m01+t0.v1*t1.m11+t0.v2*t1.m21,t0.v0*t1.m02+t0.v1*t1.m12+t0.v2*t1.m22,t0.v0*t1.m03+t0.v1*t1.m13+t0.v2*t1.m23);
+    }
+
     /// <summary>
     /// A 3x4 times a 4x2 gives a 3x2. Each entry sums four products, so overflow wraps sooner than
     /// in the three-term products.
@@ -230,6 +235,11 @@ namespace BELSAVEX
       return new uvec4(t0.m00*t1.v0+t0.m01*t1.v1,t0.m10*t1.v0+t0.m11*t1.v1,t0.m20*t1.v0+t0.m21*t1.v1,t0.m30*t1.v0+t0.m31*t1.v1);
     }
 
+    public static uvec2 InnerProduct1(ref uvec4 t0,ref umat4x2 t1)
+    {
+      return new uvec2(t0.v0*t1.m00+t0.v1*t1.m10+t0.v2*t1.m20+t0.v3*t1.m30,t0.v0*t1.m01+t0.v1*t1.m11+t0.v2*t1.m21+t0.v3*t1.m31);
+    }
+
     /// <summary>
     /// Right-multiplying by a 2x2 keeps the 4x2 shape. Each entry has only two terms.
     /// </summary>
@@ -338,6 +348,11 @@ namespace BELSAVEX
     public static uvec4 InnerProduct1(ref umat4x3 t0,ref uvec3 t1)
     {
       return new uvec4(t0.m00*t1.v0+t0.m01*t1.v1+t0.m02*t1.v2,t0.m10*t1.v0+t0.m11*t1.v1+t0.m12*t1.v2,t0.m20*t1.v0+t0.m21*t1.v1+t0.m22*t1.v2,t0.m30*t1.v0+t0.m31*t1.v1+t0.m32*t1.v2);
+    }
+
+    public static uvec3 InnerProduct1(ref uvec4 t0,ref umat4x3 t1)
+    {
+      return new uvec3(t0.v0*t1.m00+t0.v1*t1.m10+t0.v2*t1.m20+t0.v3*t1.m30,t0.v0*t1.m01+t0.v1*t1.m11+t0.v2*t1.m21+t0.v3*t1.m31,t0.v0*t1.m02+t0.v1*t1.m12+t0.v2*t1.m22+t0.v3*t1.m32);
     }
 
     /// <summary>

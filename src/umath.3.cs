@@ -72,6 +72,10 @@ namespace BELSAVEX {
         /// </summary>
         public static uvec4 InnerProduct1(ref umat4 t0, ref uvec4 t1) { return new uvec4(t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2 + t0.m03 * t1.v3, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 + t0.m13 * t1.v3, t0.m20 * t1.v0 + t0.m21 * t1.v1 + t0.m22 * t1.v2 + t0.m23 * t1.v3, t0.m30 * t1.v0 + t0.m31 * t1.v1 + t0.m32 * t1.v2 + t0.m33 * t1.v3); }
         /// <summary>
+        /// Row vector times matrix: component c is the sum over k of t0[k] * t1[k, c].
+        /// </summary>
+        public static uvec4 InnerProduct1(ref uvec4 t0, ref umat4 t1) { return new uvec4(t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20 + t0.v3 * t1.m30, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21 + t0.v3 * t1.m31, t0.v0 * t1.m02 + t0.v1 * t1.m12 + t0.v2 * t1.m22 + t0.v3 * t1.m32, t0.v0 * t1.m03 + t0.v1 * t1.m13 + t0.v2 * t1.m23 + t0.v3 * t1.m33); }
+        /// <summary>
         /// 4x4 times 4x2 gives 4x2. The inner dimension of 4 is fixed by the parameter types, so a
         /// mismatched shape cannot compile.
         /// </summary>

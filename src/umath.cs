@@ -15,6 +15,10 @@ namespace BELSAVEX {
 		/// </summary>
 		public static uvec2 InnerProduct1( ref umat2 t0, ref uvec2 t1 ) { return new uvec2( t0.m00 * t1.v0 + t0.m01 * t1.v1, t0.m10 * t1.v0 + t0.m11 * t1.v1 ); }
 		/// <summary>
+		/// Row vector times matrix: component c is the sum over k of t0[k] * t1[k, c].
+		/// </summary>
+		public static uvec2 InnerProduct1( ref uvec2 t0, ref umat2 t1 ) { return new uvec2( t0.v0 * t1.m00 + t0.v1 * t1.m10, t0.v0 * t1.m01 + t0.v1 * t1.m11 ); }
+		/// <summary>
 		/// With t0 = [[1,2],[3,4]] and t1 = [[5,6],[7,8]], the result is [[19,22],[43,50]].
 		/// </summary>
 		public static umat2 InnerProduct1( umat2 t0, umat2 t1 ) { return new umat2( t0.m00 * t1.m00 + t0.m01 * t1.m10, t0.m00 * t1.m01 + t0.m01 * t1.m11, t0.m10 * t1.m00 + t0.m11 * t1.m10, t0.m10 * t1.m01 + t0.m11 * t1.m11 ); }
@@ -62,6 +66,7 @@ namespace BELSAVEX {
 		public static double Magnitude( ref umat2 t ) { return Math.Sqrt( MagnitudeSquared( ref t ) ); }
 		public static uvec2 InnerProduct1( umat2x3 t0, uvec3 t1 ) { return new uvec2( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 ); }
 		public static uvec2 InnerProduct1( ref umat2x3 t0, ref uvec3 t1 ) { return new uvec2( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 ); }
+		public static uvec3 InnerProduct1( ref uvec2 t0, ref umat2x3 t1 ) { return new uvec3( t0.v0 * t1.m00 + t0.v1 * t1.m10, t0.v0 * t1.m01 + t0.v1 * t1.m11, t0.v0 * t1.m02 + t0.v1 * t1.m12 ); }
 		public static umat2 InnerProduct1( umat2x3 t0, umat3x2 t1 ) { return new umat2( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21 ); }
 		public static umat2 InnerProduct1( ref umat2x3 t0, ref umat3x2 t1 ) { return new umat2( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21 ); }
 		public static umat2x3 InnerProduct1( umat2x3 t0, umat3 t1 ) { return new umat2x3( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21, t0.m00 * t1.m02 + t0.m01 * t1.m12 + t0.m02 * t1.m22, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21, t0.m10 * t1.m02 + t0.m11 * t1.m12 + t0.m12 * t1.m22 ); }
@@ -93,6 +98,7 @@ namespace BELSAVEX {
 		/// </summary>
 		public static uvec2 InnerProduct1( umat2x4 t0, uvec4 t1 ) { return new uvec2( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2 + t0.m03 * t1.v3, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 + t0.m13 * t1.v3 ); }
 		public static uvec2 InnerProduct1( ref umat2x4 t0, ref uvec4 t1 ) { return new uvec2( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2 + t0.m03 * t1.v3, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2 + t0.m13 * t1.v3 ); }
+		public static uvec4 InnerProduct1( ref uvec2 t0, ref umat2x4 t1 ) { return new uvec4( t0.v0 * t1.m00 + t0.v1 * t1.m10, t0.v0 * t1.m01 + t0.v1 * t1.m11, t0.v0 * t1.m02 + t0.v1 * t1.m12, t0.v0 * t1.m03 + t0.v1 * t1.m13 ); }
 		public static umat2 InnerProduct1( umat2x4 t0, umat4x2 t1 ) { return new umat2( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20 + t0.m03 * t1.m30, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21 + t0.m03 * t1.m31, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20 + t0.m13 * t1.m30, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21 + t0.m13 * t1.m31 ); }
 		public static umat2 InnerProduct1( ref umat2x4 t0, ref umat4x2 t1 ) { return new umat2( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20 + t0.m03 * t1.m30, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21 + t0.m03 * t1.m31, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20 + t0.m13 * t1.m30, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21 + t0.m13 * t1.m31 ); }
 		public static umat2x3 InnerProduct1( umat2x4 t0, umat4x3 t1 ) { return new umat2x3( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20 + t0.m03 * t1.m30, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21 + t0.m03 * t1.m31, t0.m00 * t1.m02 + t0.m01 * t1.m12 + t0.m02 * t1.m22 + t0.m03 * t1.m32, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20 + t0.m13 * t1.m30, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21 + t0.m13 * t1.m31, t0.m10 * t1.m02 + t0.m11 * t1.m12 + t0.m12 * t1.m22 + t0.m13 * t1.m32 ); }
@@ -122,6 +128,7 @@ namespace BELSAVEX {
 		/// </summary>
 		public static uvec3 InnerProduct1( umat3x2 t0, uvec2 t1 ) { return new uvec3( t0.m00 * t1.v0 + t0.m01 * t1.v1, t0.m10 * t1.v0 + t0.m11 * t1.v1, t0.m20 * t1.v0 + t0.m21 * t1.v1 ); }
 		public static uvec3 InnerProduct1( ref umat3x2 t0, ref uvec2 t1 ) { return new uvec3( t0.m00 * t1.v0 + t0.m01 * t1.v1, t0.m10 * t1.v0 + t0.m11 * t1.v1, t0.m20 * t1.v0 + t0.m21 * t1.v1 ); }
+		public static uvec2 InnerProduct1( ref uvec3 t0, ref umat3x2 t1 ) { return new uvec2( t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21 ); }
 		public static umat3x2 InnerProduct1( umat3x2 t0, umat2 t1 ) { return new umat3x2( t0.m00 * t1.m00 + t0.m01 * t1.m10, t0.m00 * t1.m01 + t0.m01 * t1.m11, t0.m10 * t1.m00 + t0.m11 * t1.m10, t0.m10 * t1.m01 + t0.m11 * t1.m11, t0.m20 * t1.m00 + t0.m21 * t1.m10, t0.m20 * t1.m01 + t0.m21 * t1.m11 ); }
 		public static umat3x2 InnerProduct1( ref umat3x2 t0, ref umat2 t1 ) { return new umat3x2( t0.m00 * t1.m00 + t0.m01 * t1.m10, t0.m00 * t1.m01 + t0.m01 * t1.m11, t0.m10 * t1.m00 + t0.m11 * t1.m10, t0.m10 * t1.m01 + t0.m11 * t1.m11, t0.m20 * t1.m00 + t0.m21 * t1.m10, t0.m20 * t1.m01 + t0.m21 * t1.m11 ); }
 		/// <summary>
@@ -157,6 +164,7 @@ namespace BELSAVEX {
 		/// </summary>
 		public static uvec3 InnerProduct1( umat3 t0, uvec3 t1 ) { return new uvec3( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2, t0.m20 * t1.v0 + t0.m21 * t1.v1 + t0.m22 * t1.v2 ); }
 		public static uvec3 InnerProduct1( ref umat3 t0, ref uvec3 t1 ) { return new uvec3( t0.m00 * t1.v0 + t0.m01 * t1.v1 + t0.m02 * t1.v2, t0.m10 * t1.v0 + t0.m11 * t1.v1 + t0.m12 * t1.v2, t0.m20 * t1.v0 + t0.m21 * t1.v1 + t0.m22 * t1.v2 ); }
+		public static uvec3 InnerProduct1( ref uvec3 t0, ref umat3 t1 ) { return new uvec3( t0.v0 * t1.m00 + t0.v1 * t1.m10 + t0.v2 * t1.m20, t0.v0 * t1.m01 + t0.v1 * t1.m11 + t0.v2 * t1.m21, t0.v0 * t1.m02 + t0.v1 * t1.m12 + t0.v2 * t1.m22 ); }
 		public static umat3x2 InnerProduct1( umat3 t0, umat3x2 t1 ) { return new umat3x2( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21, t0.m20 * t1.m00 + t0.m21 * t1.m10 + t0.m22 * t1.m20, t0.m20 * t1.m01 + t0.m21 * t1.m11 + t0.m22 * t1.m21 ); }
 		public static umat3x2 InnerProduct1( ref umat3 t0, ref umat3x2 t1 ) { return new umat3x2( t0.m00 * t1.m00 + t0.m01 * t1.m10 + t0.m02 * t1.m20, t0.m00 * t1.m01 + t0.m01 * t1.m11 + t0.m02 * t1.m21, t0.m10 * t1.m00 + t0.m11 * t1.m10 + t0.m12 * t1.m20, t0.m10 * t1.m01 + t0.m11 * t1.m11 + t0.m12 * t1.m21, t0.m20 * t1.m00 + t0.m21 * t1.m10 + t0.m22 * t1.m20, t0.m20 * t1.m01 + t0.m21 * t1.m11 + t0.m22 * t1.m21 ); }
 		/// <summary>
